@@ -14,6 +14,7 @@ public class ServerLibTests : IDisposable
         events = ComEventBinding.Bind<IHHew3SWClientInterface_Event>(server.ComObject);
     }
 
+    /* Releases what the test still holds: Mono crashes when it finalizes a live wrapper at unload */
     public void Dispose()
     {
         if (server.ContainerReferences != 0)

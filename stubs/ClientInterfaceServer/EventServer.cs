@@ -31,7 +31,7 @@ namespace ClientInterfaceServer
         class Identity
         {
             static readonly List<Identity> kept = new List<Identity>();
-            public IntPtr Pointer;
+            public readonly IntPtr Pointer;
             public int References;
             readonly Guid iid;
             readonly List<Delegate> methods = new List<Delegate>();
