@@ -20,14 +20,14 @@ public class OscilloscopeTests : IDisposable
         File.Delete(memoryImage);
     }
 
-    /* Target memory of the given length: every sample at 0xF8000 holds (200, 150, 100), every
-     * sample at 0xF8800 holds (50, 250, 30) */
+    /* Target memory of the given length: the samples at 0xF8000 hold (200, 150, 100) in the first
+     * half of the buffer and (120, 70, 20) in the second, every sample at 0xF8800 holds (50, 250, 30) */
     void WriteMemory(int length)
     {
         byte[] memory = new byte[0xF9000];
         for (int i = 0; i < 2048; i += 4)
         {
-            new byte[] { 200, 150, 100 }.CopyTo(memory, 0xF8000 + i);
+            (i < 1024 ? new byte[] { 200, 150, 100 } : new byte[] { 120, 70, 20 }).CopyTo(memory, 0xF8000 + i);
             new byte[] { 50, 250, 30 }.CopyTo(memory, 0xF8800 + i);
         }
         File.WriteAllBytes(memoryImage, memory.Take(length).ToArray());
@@ -45,10 +45,10 @@ public class OscilloscopeTests : IDisposable
         return drawing;
     }
 
-    /* The colour drawn at scope coordinates (x = 500, y) */
+    /* The colour drawn at scope coordinates (x = 900, y), in the last quarter of the buffer */
     static int ColourAt(Bitmap drawing, double y)
     {
-        return drawing.GetPixel((int)(drawing.Width / 1030.0 * 550), (int)(drawing.Height / 350.0 * (300 - y))).ToArgb();
+        return drawing.GetPixel((int)(drawing.Width / 1030.0 * 950), (int)(drawing.Height / 350.0 * (300 - y))).ToArgb();
     }
 
     [Fact]
@@ -58,9 +58,9 @@ public class OscilloscopeTests : IDisposable
         using (Form1 form = new Form1())
         using (Bitmap drawing = Draw(form))
         {
-            Assert.Equal(Color.Black.ToArgb(), ColourAt(drawing, 200));
-            Assert.Equal(Color.LightGray.ToArgb(), ColourAt(drawing, 150));
-            Assert.Equal(Color.Brown.ToArgb(), ColourAt(drawing, 100));
+            Assert.Equal(Color.Black.ToArgb(), ColourAt(drawing, 120));
+            Assert.Equal(Color.LightGray.ToArgb(), ColourAt(drawing, 70));
+            Assert.Equal(Color.Brown.ToArgb(), ColourAt(drawing, 20));
         }
     }
 
@@ -79,7 +79,7 @@ public class OscilloscopeTests : IDisposable
             MenuItem(form, "Measurement").PerformClick();
             using (Bitmap drawing = Draw(form))
             {
-                Assert.Equal(Color.Black.ToArgb(), ColourAt(drawing, 200));
+                Assert.Equal(Color.Black.ToArgb(), ColourAt(drawing, 120));
             }
         }
     }
@@ -94,7 +94,12 @@ public class OscilloscopeTests : IDisposable
             form.ClientSize = new Size(700, 500);
             using (Bitmap drawing = Draw(form))
             {
-                Assert.Equal(Color.Black.ToArgb(), ColourAt(drawing, 200));
+                Assert.Equal(Color.Black.ToArgb(), ColourAt(drawing, 120));
+            }
+            // A later repaint, as the window system asks for one, draws the curves again
+            using (Bitmap drawing = Draw(form))
+            {
+                Assert.Equal(Color.Black.ToArgb(), ColourAt(drawing, 120));
             }
         }
     }

@@ -280,9 +280,8 @@ namespace My3ChannelOsci_C
             mypen.Width = 4;
             adc_values_mem = GetABC_data(adr);
 
-            // x_start is only reset to 0 by the menu and resize handlers. Each full pass advances
-            // it by 512 × 4 × dx = 3920, past xmax = 980, so a later repaint without a reset skips
-            // this block and shows only the axes.
+            // Form1_Paint resets x_start to 0 before each pass, and a full pass advances it by
+            // 512 × dx = xmax, so the 512 samples span the x axis.
             if (x_start <= xmax)
             {
                 Int32 x_green_start, y_green_start, x_orange_start, y_orange_start, x_brown_start, y_brown_start;
@@ -327,7 +326,7 @@ namespace My3ChannelOsci_C
                     y_brown_start = y_brown_end;
                     // All three channels share this x for a sample, so their segments line up
                     // vertically.
-                    x_start += 4 * dx;
+                    x_start += dx;
                     }
                 } }
 
@@ -345,6 +344,7 @@ namespace My3ChannelOsci_C
             // Ticks fall every 196 units in x and every 60 units in y, and the y axis is placed at
             // x = yA = 0.
             coordinatesystem(g, xmax / 5, ymax / 5, yA);
+            x_start = 0;
             draw_the_3_channels(g);
 
         }
@@ -381,7 +381,7 @@ namespace My3ChannelOsci_C
             xstretchfactor = ((double)ClientRectangle.Width) / (xmax - xmin);
             ystretchfactor = ((double)ClientRectangle.Height) / (ymax - ymin);
 
-            // A resize forces a fresh pass, because without the reset the curves would be skipped.
+            // A resize starts a fresh pass from the left edge.
             x_start = 0;
             adr = gDMA_DataBuff_Address;
 
