@@ -78,10 +78,11 @@ public class ServerLibTests : IDisposable
     }
 
     [Fact]
-    public void DisposeReleasesTheConnectionPointAndTheServer()
+    public void DisposeUnadvisesTheHandlersAndReleasesTheConnectionPointAndTheServer()
     {
         events.add_OnCanStartProjectFilesMaintenance(CanStart);
         ((IDisposable)events).Dispose();
+        Assert.Equal(0, RaiseCanStart());
         Assert.Equal(0, server.ConnectionPointReferences);
         Assert.Equal(0, server.ContainerReferences);
     }

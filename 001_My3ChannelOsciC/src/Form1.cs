@@ -248,6 +248,9 @@ namespace My3ChannelOsci_C
                 g.DrawString(s, aFont, sbrush, xX(here_y_axis) + 5, yY(y));
                 g.DrawRectangle(pen, xX(here_y_axis), yY(y), 3, 1);
             }
+            aFont.Dispose();
+            sbrush.Dispose();
+            pen.Dispose();
         }
 
         private byte[] GetABC_data(UInt32 address) {
@@ -328,7 +331,9 @@ namespace My3ChannelOsci_C
                     // vertically.
                     x_start += dx;
                     }
-                } }
+                }
+            mypen.Dispose();
+        }
 
         private void Form1_Paint(object sender, PaintEventArgs e)
         {

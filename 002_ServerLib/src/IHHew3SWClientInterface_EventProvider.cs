@@ -1758,8 +1758,8 @@ namespace ServerLib
 		}
 
 		/// <summary>
-		/// Releases the connection point if one is still held, then the container passed to the
-		/// constructor.
+		/// Unadvises the helpers still subscribed and releases the connection point if one is still
+		/// held, then the container passed to the constructor.
 		/// </summary>
 		public void Dispose()
 		{
@@ -1767,6 +1767,10 @@ namespace ServerLib
 			// released the connection point then.
 			if (m_ConnectionPoint != null)
 			{
+				foreach (IHHew3SWClientInterface_SinkHelper helper in m_aEventSinkHelpers)
+				{
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				}
 				Marshal.ReleaseComObject(m_ConnectionPoint);
 			}
 			// The container is released in every case, so Dispose expects the constructor to have
