@@ -29,7 +29,6 @@ namespace My3ChannelOsci_C
         public Form1()
         {
             string s = null;
-            Exception e= null;
             try
             {
                 InitializeComponent();
@@ -39,10 +38,10 @@ namespace My3ChannelOsci_C
                 xmax = 980; xmin = -50;
                 ymax = 300; ymin = -50;
                 /* calcualte the stretchfactors in order for the Ax+B to work */
-                xstretchfactor = ((double)ClientRectangle.Width) / (xmax - xmin);
+                xstretchfactor = ClientRectangle.Width / (xmax - xmin);
                 // ClientRectangle includes the area under the menu strip. The scale is recomputed
                 // in Form1_SizeChanged.
-                ystretchfactor = ((double)ClientRectangle.Height) / (ymax - ymin);
+                ystretchfactor = ClientRectangle.Height / (ymax - ymin);
                 n_gDMA_DataBuff = 512;
                 // Each sample takes 4 bytes. Bytes 0 to 2 hold the three channels and byte 3 is
                 // never drawn, so 512 samples give 2048 bytes.
@@ -57,8 +56,7 @@ namespace My3ChannelOsci_C
                 }
                 catch (Exception exc)
                 {
-                    e = exc;
-                    s = e.Message;
+                    s = exc.Message;
                     hts = null;
                 }
                 // When the server cannot be created, the form still opens after the message.
@@ -256,7 +254,6 @@ namespace My3ChannelOsci_C
         private byte[] GetABC_data(UInt32 address) {
 
             byte[] dummy_data = null;
-            Exception e = null;
             // This zero-filled buffer is returned when there is no server or the read throws, so
             // the curves then lie flat on y = 0.
             dummy_data = new byte[ARRAY_SIZE];
@@ -267,10 +264,9 @@ namespace My3ChannelOsci_C
                 return dummy_data;
 
         }
-            catch (Exception error_2)
+            catch (Exception error)
             {
-                e = error_2;
-                Console.WriteLine(e.Message);
+                Console.WriteLine(error.Message);
             }
 
             return dummy_data;
@@ -342,8 +338,7 @@ namespace My3ChannelOsci_C
             g = e.Graphics;
 
 
-            Color color = Color.White;
-            g.Clear(color);// <-- clear screen for new graph
+            g.Clear(Color.White);// <-- clear screen for new graph
 
 
             // Ticks fall every 196 units in x and every 60 units in y, and the y axis is placed at
@@ -383,8 +378,8 @@ namespace My3ChannelOsci_C
         private void Form1_SizeChanged(object sender, EventArgs e)
         {
             /* recalculate the stretchfactors for the new client size */
-            xstretchfactor = ((double)ClientRectangle.Width) / (xmax - xmin);
-            ystretchfactor = ((double)ClientRectangle.Height) / (ymax - ymin);
+            xstretchfactor = ClientRectangle.Width / (xmax - xmin);
+            ystretchfactor = ClientRectangle.Height / (ymax - ymin);
 
             // A resize starts a fresh pass from the left edge.
             x_start = 0;
