@@ -283,20 +283,20 @@ namespace My3ChannelOsci_C
             // 512 × dx = xmax, so the 512 samples span the x axis.
             if (x_start <= xmax)
             {
-                Int32 x_green_start, y_green_start, x_orange_start, y_orange_start, x_brown_start, y_brown_start;
-                Int32 x_green_end;
-                Int32 y_green_end;
-                Int32 x_orange_end;
-                Int32 y_orange_end;
+                Int32 x_black_start, y_black_start, x_lightgray_start, y_lightgray_start, x_brown_start, y_brown_start;
+                Int32 x_black_end;
+                Int32 y_black_end;
+                Int32 x_lightgray_end;
+                Int32 y_lightgray_end;
                 Int32 x_brown_end;
                 Int32 y_brown_end;
                 UInt32 i;
 
-                x_green_start = xX(x_start);
+                x_black_start = xX(x_start);
                 // Samples are single bytes from 0 to 255, so the curves stay below ymax = 300.
-                y_green_start = yY(adc_values_mem[0]);
-                x_orange_start = xX(x_start);
-                y_orange_start = yY(adc_values_mem[1]);
+                y_black_start = yY(adc_values_mem[0]);
+                x_lightgray_start = xX(x_start);
+                y_lightgray_start = yY(adc_values_mem[1]);
                 x_brown_start = xX(x_start);
                 y_brown_start = yY(adc_values_mem[2]);
                 for (i = 0; i < ARRAY_SIZE; i += 4)
@@ -304,18 +304,18 @@ namespace My3ChannelOsci_C
                     // One pen is recoloured for each channel. Every channel keeps its own start
                     // point across iterations, so each polyline is continuous.
                     mypen.Color = Color.Black;
-                    x_green_end = xX(x_start);
-                    y_green_end = yY(adc_values_mem[i]);
-                    g.DrawLine(mypen, x_green_start, y_green_start, x_green_end, y_green_end);
-                    x_green_start = x_green_end;
-                    y_green_start = y_green_end;
+                    x_black_end = xX(x_start);
+                    y_black_end = yY(adc_values_mem[i]);
+                    g.DrawLine(mypen, x_black_start, y_black_start, x_black_end, y_black_end);
+                    x_black_start = x_black_end;
+                    y_black_start = y_black_end;
 
                     mypen.Color = Color.LightGray;
-                    x_orange_end = xX(x_start);
-                    y_orange_end = yY(adc_values_mem[i + 1]);
-                    g.DrawLine(mypen, x_orange_start, y_orange_start, x_orange_end, y_orange_end);
-                    x_orange_start = x_orange_end;
-                    y_orange_start = y_orange_end;
+                    x_lightgray_end = xX(x_start);
+                    y_lightgray_end = yY(adc_values_mem[i + 1]);
+                    g.DrawLine(mypen, x_lightgray_start, y_lightgray_start, x_lightgray_end, y_lightgray_end);
+                    x_lightgray_start = x_lightgray_end;
+                    y_lightgray_start = y_lightgray_end;
 
                     mypen.Color = Color.Brown;
                     x_brown_end = xX(x_start);
