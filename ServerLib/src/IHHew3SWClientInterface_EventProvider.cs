@@ -38,12 +38,10 @@ namespace ServerLib
 		{
 			IConnectionPoint tmpConnectionPoint = null;
 			// This IID must match the one the server's connection point is registered under, or
-			// FindConnectionPoint finds no connection point. The sixteen bytes follow the
-			// Guid(byte[]) layout.
-			Guid tmpIID =  new Guid(
-			 new byte[]{0x41, 0x7e, 0xcf, 0x5, 0xf2, 0x4e, 0xcb, 0x4d, 0x9f, 0x1d, 0x44, 0x73, 0x85, 0x64, 0xcd, 0x1a});
+			// FindConnectionPoint finds no connection point.
+			Guid tmpIID = typeof(IHHew3SWClientInterface).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			// A fresh list is made on every Init, so helpers from before a teardown never carry
 			// over.
 			m_aEventSinkHelpers = new ArrayList();
